@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using MidaRen.Client;
 using MidaRen.Utilities;
 
 namespace MidaRen.Model { 
@@ -129,9 +128,9 @@ namespace MidaRen.Model {
             }
             if (AcceptedNetworks != null)
             {
-                // The list is converted with its own ToString before masking, so the masking
-                // utility receives that single string, not the individual entries.
-                sb.Append("  AcceptedNetworks: ").Append(SensitiveFieldMaskingUtility.MaskFieldValue(nameof(Iccv1mppcredentialsChallenge), "acceptedNetworks", AcceptedNetworks.ToString())).Append("\n");
+                // The entries are joined by ", " before masking, so the masking utility receives
+                // that single string, not the individual entries.
+                sb.Append("  AcceptedNetworks: ").Append(SensitiveFieldMaskingUtility.MaskFieldValue(nameof(Iccv1mppcredentialsChallenge), "acceptedNetworks", string.Join(", ", AcceptedNetworks))).Append("\n");
             }
             if (MerchantId != null)
             {
@@ -271,9 +270,8 @@ namespace MidaRen.Model {
                 if (this.AcceptedNetworks != null)
                 {
                     
-                    // This is the list object's own hash code, so it depends on that list instance
-                    // and not on the entries Equals compares.
-                    hashCode = (hashCode * 59) + this.AcceptedNetworks.GetHashCode();
+                    // Built from the entries, in order, as Equals compares them.
+                    hashCode = (hashCode * 59) + this.AcceptedNetworks.Aggregate(41, (h, entry) => (h * 59) + (entry == null ? 0 : entry.GetHashCode()));
                 }
                 if (this.MerchantId != null)
                 {

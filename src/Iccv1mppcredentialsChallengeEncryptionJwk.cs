@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using MidaRen.Client;
 using MidaRen.Utilities;
 
 namespace MidaRen.Model { 

@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using MidaRen.Client;
 using MidaRen.Utilities;
 
 namespace MidaRen.Model { 
@@ -128,9 +127,9 @@ namespace MidaRen.Model {
             }
             if (VerificationEvents != null)
             {
-                // The list is turned into a single string with List.ToString before masking, so
-                // the entries are not handed to the masker one by one.
-                sb.Append("  VerificationEvents: ").Append(SensitiveFieldMaskingUtility.MaskFieldValue(nameof(Iccv1tokensAssuranceData), "verificationEvents", VerificationEvents.ToString())).Append("\n");
+                // The entries are joined by ", " into a single string before masking, so they are
+                // not handed to the masker one by one.
+                sb.Append("  VerificationEvents: ").Append(SensitiveFieldMaskingUtility.MaskFieldValue(nameof(Iccv1tokensAssuranceData), "verificationEvents", string.Join(", ", VerificationEvents))).Append("\n");
             }
             if (VerificationMethod != null)
             {
@@ -271,8 +270,8 @@ namespace MidaRen.Model {
                 if (this.VerificationEvents != null)
                 {
                     
-                    // This uses the list instance's own hash code, not one built from its entries.
-                    hashCode = (hashCode * 59) + this.VerificationEvents.GetHashCode();
+                    // Built from the entries, in order, as Equals compares them.
+                    hashCode = (hashCode * 59) + this.VerificationEvents.Aggregate(41, (h, entry) => (h * 59) + (entry == null ? 0 : entry.GetHashCode()));
                 }
                 if (this.VerificationMethod != null)
                 {

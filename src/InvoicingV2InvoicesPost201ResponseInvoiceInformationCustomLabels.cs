@@ -120,8 +120,7 @@ namespace MidaRen.Model
         {
             // Masking runs on the serialized text, so it sees the JSON names ("key",
             // "hiddenForItem"), not the C# property names.
-            string JsonString = JsonSerializer.Serialize(this, ModelLevelSerializerOptions.ToJsonOptions);
-            return SensitiveFieldMaskingUtility.MaskSensitiveDataInJson("InvoicingV2InvoicesPost201ResponseInvoiceInformationCustomLabels", JsonString);
+            return SensitiveFieldMaskingUtility.MaskSensitiveDataInJson("InvoicingV2InvoicesPost201ResponseInvoiceInformationCustomLabels", JsonSerializer.Serialize(this, ModelLevelSerializerOptions.ToJsonOptions));
         }
 
         /// <summary>

@@ -35,9 +35,9 @@ namespace MidaRen.Model {
             this.VerificationEntity = VerificationEntity;
             this.VerificationEvents = VerificationEvents;
             this.VerificationMethod = VerificationMethod;
+            this.VerificationResults = VerificationResults;
             // The timestamp is held as an uninterpreted string. No parsing or format check happens
             // here.
-            this.VerificationResults = VerificationResults;
             this.VerificationTimestamp = VerificationTimestamp;
             this.AuthenticationContext = AuthenticationContext;
             this.AuthenticatedIdentities = AuthenticatedIdentities;
